@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+
+namespace PABCSystem
+{
+    public static class PABCSystem
+    {
+        public static string[] ReadAllLines(string path, Encoding en)
+        {
+            return File.ReadAllLines(path, en);
+        }
+
+        /// <summary>
+        /// The nearest integer; a half rounds away from zero, so 2.5 gives 3.
+        /// </summary>
+        public static int Round(double x)
+        {
+            return (int)System.Math.Round(x, System.MidpointRounding.AwayFromZero);
+        }
+
+        public static int Ord(int x)
+        {
+            return x;
+        }
+
+        /// <summary>
+        /// Every char from a to b, both included; none when a is past b.
+        /// </summary>
+        public static IEnumerable<char> Range(char a, char b)
+        {
+            for (int c = a; c <= b; c++)
+                yield return (char)c;
+        }
+    }
+}
