@@ -10,12 +10,12 @@ namespace Dictonary.Tests
 	// Needs a display with a window manager (see README): "Выход" closes Form.ActiveForm.
 	public class Form1Tests
 	{
-		static Form1 Open()
+		static Form1 Open(params string[] more)
 		{
 			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 			Directory.CreateDirectory(dir);
 			File.WriteAllLines(Path.Combine(dir, "termins.txt"), new[] {
-				"пРОЦЕССОР", "Устройство, которое выполняет команды.", "ram", "Оперативная память." });
+				"пРОЦЕССОР", "Устройство, которое выполняет команды.", "ram", "Оперативная память." }.Concat(more));
 			Environment.CurrentDirectory = dir;
 			Form1 form = new Form1();
 			form.Show();
@@ -33,6 +33,10 @@ namespace Dictonary.Tests
 		public void StartListsEveryTermCapitalized()
 		{
 			Form1 form = Open();
+			Assert.Equal(new[] { "Процессор", "Ram" }, form.SearchBox.Items.Cast<string>());
+			form.Dispose();
+			// A stray last line makes the line count odd; it is skipped.
+			form = Open("");
 			Assert.Equal(new[] { "Процессор", "Ram" }, form.SearchBox.Items.Cast<string>());
 			form.Dispose();
 		}

@@ -11,14 +11,6 @@ namespace PABCSystem
             return File.ReadAllLines(path, en);
         }
 
-        /// <summary>
-        /// The nearest integer; a half rounds away from zero, so 2.5 gives 3.
-        /// </summary>
-        public static int Round(double x)
-        {
-            return (int)System.Math.Round(x, System.MidpointRounding.AwayFromZero);
-        }
-
         public static int Ord(int x)
         {
             return x;

@@ -31,7 +31,7 @@ namespace Unit1
 		
 		/// <summary>
 		/// The file holds alternating lines of term then definition, read as UTF-8 from a path
-		/// relative to the working directory. An even line count is expected: 6 lines give 3 pairs.
+		/// relative to the working directory. 6 lines give 3 pairs; an odd last line is skipped.
 		/// </summary>
 		internal void Form1_Load(object sender, EventArgs e)
 		{
@@ -39,7 +39,7 @@ namespace Unit1
 			int lt, i;
 			string d = "";
 			b = PABCSystem.PABCSystem.ReadAllLines("termins.txt", System.Text.Encoding.UTF8);
-			lt = PABCSystem.PABCSystem.Round(((Array)b).Length / 2d);
+			lt = ((Array)b).Length / 2;
 			int lv = 0;
 			if (Unit1_implementation______.Unit1_implementation______.terms != null)
 				lv = ((string[])(Unit1_implementation______.Unit1_implementation______.terms)).Length;
@@ -75,16 +75,16 @@ namespace Unit1
 			
 			i = 0;
 			int lw = 0;
-			// With 6 lines, lx = 5 and ln = 5 / 2 + 1 = 3, so mb takes 0, 2, 4 and each definition
+			// With 6 or 7 lines, lx = 4 or 5 and ln = 3, so mb takes 0, 2, 4 and each definition
 			// comes from mb + 1.
-			int lx = ((int)((ulong)((Array)b).LongLength)) - 1;
+			int lx = ((int)((ulong)((Array)b).LongLength)) - 2;
 			int lm = PABCSystem.PABCSystem.Ord(lw);
 			int lz = PABCSystem.PABCSystem.Ord(lx);
 			int ma = 2;
 			if (ma == 0)
 				throw new ZeroStepException();
 			int ln = (int)((lz - lm) / ma + 1);
-			// An empty file gives lx = -1, below lw, so no pair is read.
+			// An empty or one-line file gives lx below lw, so no pair is read.
 			if (((ma > 0) && (lx < lw)) || ((ma < 0) && (lw < lx)))
 				ln = 0;
 			int mb = lw;
