@@ -103,10 +103,12 @@ namespace PABCSystem
         }
         
         /// <summary>
-        /// Expects a CharRange; any other argument type fails the cast.
+        /// Null gives false; any other argument type but CharRange fails the cast.
         /// </summary>
         public override bool Equals(object o)
         {
+            if (o == null)
+                return false;
             CharRange s = ((CharRange)(o));
             return (((low == s.low) && (high == s.high)));
             
