@@ -164,13 +164,12 @@ namespace Unit1
 		
 		internal void InitializeComponent()
 		{
-			Form1 temp_this = this;
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			this.comboBox1 = new System.Windows.Forms.ComboBox();
 			this.answer = new System.Windows.Forms.Label();
 			this.button1 = new System.Windows.Forms.Button();
 			this.button2 = new System.Windows.Forms.Button();
-			temp_this.SuspendLayout();
+			this.SuspendLayout();
 			// 
 			// comboBox1
 			// 
@@ -214,26 +213,26 @@ namespace Unit1
 			// 
 			// Form1
 			// 
-			temp_this.ClientSize = new System.Drawing.Size(484, 361);
-			temp_this.Controls.Add(this.button2);
-			temp_this.Controls.Add(this.button1);
-			temp_this.Controls.Add(this.answer);
-			temp_this.Controls.Add(this.comboBox1);
-			temp_this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-			temp_this.MaximumSize = new System.Drawing.Size(500, 400);
-			temp_this.MinimizeBox = false;
-			temp_this.MinimumSize = new System.Drawing.Size(500, 400);
-			temp_this.Name = "Form1";
-			temp_this.Text = "Словарь IT-терминов";
-			temp_this.Load += new System.EventHandler(this.Form1_Load);
-			temp_this.ResumeLayout(false);
+			this.ClientSize = new System.Drawing.Size(484, 361);
+			this.Controls.Add(this.button2);
+			this.Controls.Add(this.button1);
+			this.Controls.Add(this.answer);
+			this.Controls.Add(this.comboBox1);
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.MaximumSize = new System.Drawing.Size(500, 400);
+			this.MinimizeBox = false;
+			this.MinimumSize = new System.Drawing.Size(500, 400);
+			this.Name = "Form1";
+			this.Text = "Словарь IT-терминов";
+			this.Load += new System.EventHandler(this.Form1_Load);
+			this.ResumeLayout(false);
 			
 		}
 		
 		public Form1():base()
-		{Form1 temp_this = this;
+		{
 			Initialize();
-			temp_this.InitializeComponent();
+			InitializeComponent();
 		}
 		
 		public ComboBox SearchBox
