@@ -35,86 +35,76 @@ namespace Unit1
 		/// </summary>
 		internal void Form1_Load(object sender, EventArgs e)
 		{
-			string[] b = default(string[]);
-			int lt, i;
-			string d = "";
-			b = PABCSystem.PABCSystem.ReadAllLines("termins.txt", System.Text.Encoding.UTF8);
-			lt = ((Array)b).Length / 2;
-			int lv = 0;
+			int pairs, i;
+			string term = "";
+			string[] lines = PABCSystem.PABCSystem.ReadAllLines("termins.txt", System.Text.Encoding.UTF8);
+			pairs = lines.Length / 2;
+			int termSlot = 0;
 			if (Unit1_implementation______.Unit1_implementation______.terms != null)
-				lv = ((string[])(Unit1_implementation______.Unit1_implementation______.terms)).Length;
-			ref string[] res_m = ref Unit1_implementation______.Unit1_implementation______.terms;
-			int res_n = ((int)(lt));
+				termSlot = Unit1_implementation______.Unit1_implementation______.terms.Length;
 			// Resize keeps existing entries and pads with null; the loop turns those into "".
-			System.Array.Resize<string>(ref res_m, res_n);
+			System.Array.Resize<string>(ref Unit1_implementation______.Unit1_implementation______.terms, pairs);
 			while (true) {
-				if (lv >= res_n)
+				if (termSlot >= pairs)
 					break;
-				if ((Unit1_implementation______.Unit1_implementation______.terms[((int)(lv))] == null
-					) || (Unit1_implementation______.Unit1_implementation______.terms[((int)(lv))] == ""
-					))
-					Unit1_implementation______.Unit1_implementation______.terms[((int)(lv))] = "";
-				lv++;
+				if ((Unit1_implementation______.Unit1_implementation______.terms[termSlot] == null) || (Unit1_implementation______.Unit1_implementation______.terms[termSlot] == ""))
+					Unit1_implementation______.Unit1_implementation______.terms[termSlot] = "";
+				termSlot++;
 			}
 			
-			int ly = 0;
+			int definitionSlot = 0;
 			if (Unit1_implementation______.Unit1_implementation______.definitions != null)
-				ly = ((string[])(Unit1_implementation______.Unit1_implementation______.definitions)).Length;
-			ref string[] res_o = ref Unit1_implementation______.Unit1_implementation______.definitions;
-			int res_p = ((int)(lt));
-			System.Array.Resize<string>(ref res_o, res_p);
+				definitionSlot = Unit1_implementation______.Unit1_implementation______.definitions.Length;
+			System.Array.Resize<string>(ref Unit1_implementation______.Unit1_implementation______.definitions, pairs);
 			while (true) {
-				if (ly >= res_p)
+				if (definitionSlot >= pairs)
 					break;
-				if ((Unit1_implementation______.Unit1_implementation______.definitions[((int)(ly))] == null
-					) || (Unit1_implementation______.Unit1_implementation______.definitions[((int)(ly))] == ""
-					))
-					Unit1_implementation______.Unit1_implementation______.definitions[((int)(ly))] = "";
-				ly++;
+				if ((Unit1_implementation______.Unit1_implementation______.definitions[definitionSlot] == null) || (Unit1_implementation______.Unit1_implementation______.definitions[definitionSlot] == ""))
+					Unit1_implementation______.Unit1_implementation______.definitions[definitionSlot] = "";
+				definitionSlot++;
 			}
 			
 			i = 0;
-			int lw = 0;
-			// With 6 or 7 lines, lx = 4 or 5 and ln = 3, so mb takes 0, 2, 4 and each definition
-			// comes from mb + 1.
-			int lx = ((int)((ulong)((Array)b).LongLength)) - 2;
-			int lm = PABCSystem.PABCSystem.Ord(lw);
-			int lz = PABCSystem.PABCSystem.Ord(lx);
-			int ma = 2;
-			if (ma == 0)
+			int firstLine = 0;
+			// With 6 or 7 lines, lastLine = 4 or 5 and count = 3, so line takes 0, 2, 4 and each
+			// definition comes from line + 1.
+			int lastLine = lines.Length - 2;
+			int firstOrd = PABCSystem.PABCSystem.Ord(firstLine);
+			int lastOrd = PABCSystem.PABCSystem.Ord(lastLine);
+			int step = 2;
+			if (step == 0)
 				throw new ZeroStepException();
-			int ln = (int)((lz - lm) / ma + 1);
-			// An empty or one-line file gives lx below lw, so no pair is read.
-			if (((ma > 0) && (lx < lw)) || ((ma < 0) && (lw < lx)))
-				ln = 0;
-			int mb = lw;
-			int mc = 1;
-			int md = ln;
-			if (!(mc > md))
+			int count = (lastOrd - firstOrd) / step + 1;
+			// An empty or one-line file gives lastLine below firstLine, so no pair is read.
+			if (((step > 0) && (lastLine < firstLine)) || ((step < 0) && (firstLine < lastLine)))
+				count = 0;
+			int line = firstLine;
+			int pass = 1;
+			if (!(pass > count))
 				while (true) {
-				if (mc > 1)
-					mb += ma;
-				d = b[((int)(mb))];
+				if (pass > 1)
+					line += step;
+				term = lines[line];
 				// Terms are stored in the same normalized form that button1_Click builds from the
 				// input, because the lookup is an exact match.
-				Unit1_implementation______.Unit1_implementation______.terms[((int)(i))] = char.ToString(PABCSystem_implementation______.PABCSystem_implementation______.ToUpper(d[0]))
-				 + PABCSystem_implementation______.PABCSystem_implementation______.SystemSlice(d, 2, 2, 2147483647, 1).ToLower();
-				Unit1_implementation______.Unit1_implementation______.definitions[((int)(i))] = b[((int)(mb)) + 1];
+				Unit1_implementation______.Unit1_implementation______.terms[i] = char.ToString(PABCSystem_implementation______.PABCSystem_implementation______.ToUpper(term[0]))
+				 + PABCSystem_implementation______.PABCSystem_implementation______.SystemSlice(term, 2, 2, int.MaxValue, 1).ToLower();
+				Unit1_implementation______.Unit1_implementation______.definitions[i] = lines[line + 1];
 				i++;
-				if (!(mc < md))
+				if (!(pass < count))
 					break;
-				mc = mc + 1;
+				pass = pass + 1;
 			}
 			
-			int me = 0;
-			int mf = ((int)((ulong)((Array)Unit1_implementation______.Unit1_implementation______.terms).LongLength)) - 1;
-			if (!(me > mf))
+			int item = 0;
+			int lastItem = Unit1_implementation______.Unit1_implementation______.terms.Length - 1;
+			if (!(item > lastItem))
 				while (true) {
 				// Every slot of terms is listed, including any padded "" entries.
-				comboBox1.Items.Add(Unit1_implementation______.Unit1_implementation______.terms[((int)(me))]);
-				if (!(me < mf))
+				comboBox1.Items.Add(Unit1_implementation______.Unit1_implementation______.terms[item]);
+				if (!(item < lastItem))
 					break;
-				me = me + 1;
+				item = item + 1;
 			}
 			
 		}
@@ -135,25 +125,25 @@ namespace Unit1
 		
 		internal void button1_Click(object sender, EventArgs e)
 		{
-			SearchQuery c = new SearchQuery();
-			bool t = true;
-			c.search = comboBox1.Text.ToString();
-			// Input shorter than two characters is reported as nothing entered, and t then
+			SearchQuery query = new SearchQuery();
+			bool entered = true;
+			query.search = comboBox1.Text.ToString();
+			// Input shorter than two characters is reported as nothing entered, and entered then
 			// suppresses the other messages.
-			if (c.search.Length >= 2)
-				c.search = char.ToString(PABCSystem_implementation______.PABCSystem_implementation______.ToUpper(c.search[0]))
-				 + PABCSystem_implementation______.PABCSystem_implementation______.SystemSlice(c.search, 2, 2, 2147483647, 1).ToLower();
+			if (query.search.Length >= 2)
+				query.search = char.ToString(PABCSystem_implementation______.PABCSystem_implementation______.ToUpper(query.search[0]))
+				 + PABCSystem_implementation______.PABCSystem_implementation______.SystemSlice(query.search, 2, 2, int.MaxValue, 1).ToLower();
 			else {
-				t = false;
+				entered = false;
 				answer.Text = "Ничего не введено";
 			}
 			
-			// FindIndex still runs when t is false, but its result is ignored.
-			int j = PABCSystem_implementation______.PABCSystem_implementation______.FindIndex<string>(Unit1_implementation______.Unit1_implementation______.terms, new Func<string, bool>(c.Matches));
-			if ((j == -1) && (t))
+			// FindIndex still runs when entered is false, but its result is ignored.
+			int found = PABCSystem_implementation______.PABCSystem_implementation______.FindIndex<string>(Unit1_implementation______.Unit1_implementation______.terms, query.Matches);
+			if ((found == -1) && (entered))
 				answer.Text = "Введено слово, которого нет в словаре";
-			else if (t)
-				answer.Text = Unit1_implementation______.Unit1_implementation______.terms[j] + " " + Unit1_implementation______.Unit1_implementation______.definitions[j];
+			else if (entered)
+				answer.Text = Unit1_implementation______.Unit1_implementation______.terms[found] + " " + Unit1_implementation______.Unit1_implementation______.definitions[found];
 		}
 		
 		internal void button2_Click(object sender, EventArgs e)
