@@ -96,9 +96,7 @@ namespace PABCSystem
         
         public override string ToString()
         {
-            string res_22 = "";
-            res_22 = string.Format("{0}..{1}", new object[]{low, high});
-            return res_22;
+            return string.Format("{0}..{1}", low, high);
             
         }
         

@@ -44,9 +44,7 @@ namespace PABCSystem
         /// </summary>
         public override string ToString()
         {
-            string res_27 = "";
-            res_27 = string.Format("{0}..{1}", new object[]{low, high});
-            return res_27;
+            return string.Format("{0}..{1}", low, high);
             
         }
         

@@ -15,8 +15,7 @@ namespace Unit1_implementation______
 		/// </summary>
 		public bool Matches(string term)
 		{
-			string q = term;
-			return q == search;
+			return term == search;
 			
 		}
 		

@@ -23,8 +23,7 @@ namespace __RedirectIOMode
 			// send it again.
 			if (!__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended)
 				__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.SendReadlnRequest();
-			int pk = base.peek();
-			return pk;
+			return base.peek();
 			
 		}
 		
@@ -42,7 +41,7 @@ namespace __RedirectIOMode
 			
 		}
 		public override string ReadLine()
-		{string res_2 = "";
+		{
 			if (!__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended)
 				__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.SendReadlnRequest();
 			string s = base.ReadLine();
@@ -51,8 +50,7 @@ namespace __RedirectIOMode
 			__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended = false;
 			
 			__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.LastReadSymbol = '\n';
-			res_2 = s;
-			return res_2;
+			return s;
 			
 		}
 		
